@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class HW6 : MonoBehaviour
 {
+    public Vector3 Position;
+
     void Start()
     {
 
