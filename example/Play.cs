@@ -7,10 +7,11 @@ using UnityEngine;
 HW6 script = new HW6();
 BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
 typeof(HW6).GetMethod("Start", flags).Invoke(script, null);
+MethodInfo update = typeof(HW6).GetMethod("Update", flags);
 foreach (string frame in args)
 {
     Input.Held = new HashSet<string>(frame.Split(' ', StringSplitOptions.RemoveEmptyEntries));
-    typeof(HW6).GetMethod("Update", flags).Invoke(script, null);
+    update.Invoke(script, null);
     Vector3 pos = script.transform.position;
     Console.WriteLine(pos.x + " " + pos.y + " " + pos.z);
 }
