@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class HW6 : MonoBehaviour
+public class HW6 : MonoBehaviour
 {
     public Vector3 Position;
 
